@@ -1026,5 +1026,10 @@ yield return new WaitForSeconds (3);
 
 }
 
-public void standbyhelp01(){}
+public void standbyhelp01(){
+if (init.helpaktiv == 0) StartCoroutine(playscatter()); else StartCoroutine(standbyhelp012());}
+
+public IEnumerator standbyhelp012(){
+yield return new WaitForSeconds(0.1f);
+standbyhelp01();}
 }

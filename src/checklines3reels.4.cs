@@ -11,13 +11,10 @@
 using UnityEngine;
 using System.Collections;
 
-[System.Serializable]
 public partial class checklines3reels : MonoBehaviour {
 	//checklines 1rt
 	public IEnumerator checkline01rtl () {
-// Called with 0 and currentline before the help test, so it runs on every entry, including the
-// help path that only waits and retries.
-init.blinkwl(0, currentline);
+blinkline = 0;
 		// sidepay and lineside are both set to 2 on every entry, before the help test; nothing
 		// further down in this method reads either of them.
 		sidepay = 2;

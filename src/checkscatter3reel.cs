@@ -775,6 +775,13 @@ public class checkscatter3reel : MonoBehaviour {
 	}
 	
 	public virtual void  standbyhelp01 (){
+		if (init.helpaktiv==0) StartCoroutine_Auto(playscatter());
+		else StartCoroutine_Auto(standbyhelp012());
+	}
+
+	public virtual IEnumerator  standbyhelp012 (){
+		yield return new WaitForSeconds (0.1f);
+		standbyhelp01();
 	}
 
 }

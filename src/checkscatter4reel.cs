@@ -831,5 +831,10 @@ public IEnumerator bigwinscatterpres(){
 	}
 }
       
-public void standbyhelp01() {}
+public void standbyhelp01() {
+	if (init.helpaktiv == 0) StartCoroutine(playscatter()); else StartCoroutine(standbyhelp012());}
+
+public IEnumerator standbyhelp012() {
+	yield return new WaitForSeconds(0.1f);
+	standbyhelp01();}
 }

@@ -1231,6 +1231,14 @@ public class checkscatterinv : MonoBehaviour
 	
 	public void standbyhelp01 ()
 	{
+		if (init.helpaktiv == 0) StartCoroutine("playscatter");
+		else StartCoroutine("standbyhelp012");
+	}
+	
+	public IEnumerator standbyhelp012 ()
+	{
+		yield return new WaitForSeconds(0.1f);
+		standbyhelp01();
 	}
 
 }

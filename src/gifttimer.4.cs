@@ -2,7 +2,23 @@ using UnityEngine;
 
 public partial class gifttimer : MonoBehaviour {
     internal sealed partial class dx : Boo.Lang.GenericGenerator<WaitForSeconds> {
+        internal gifttimer owner;
+
+        public dx(gifttimer owner) {
+            this.owner = owner;
+        }
+
+        public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() {
+            return new dy(owner);
+        }
+
         internal sealed partial class dy : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator {
+            internal gifttimer owner;
+
+            public dy(gifttimer owner) {
+                this.owner = owner;
+            }
+
             public override bool MoveNext() {
                 if (_state == 1) {
                     return false;

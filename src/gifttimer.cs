@@ -3,7 +3,7 @@ using UnityEngine;
 using System.Collections;
 
 [Serializable]
-public class gifttimer : MonoBehaviour
+public partial class gifttimer : MonoBehaviour
 {
 	public init initscript;
 	public gamecontrol contrscr;
@@ -516,50 +516,6 @@ public class gifttimer : MonoBehaviour
 	}
 
 	public virtual IEnumerator buygo1 ()
-	{
-		while ( true )
-		{
-			Color color1000txt = buy1000txt.renderer.material.color;
-			color1000txt.a = color1000txt.a - 0.1f;
-			buy1000txt.renderer.material.color = color1000txt;
-			Color color2500txt = buy2500txt.renderer.material.color;
-			color2500txt.a = color2500txt.a - 0.1f;
-			buy2500txt.renderer.material.color = color2500txt;
-			Color color10000txt = buy10000txt.renderer.material.color;
-			color10000txt.a = color10000txt.a - 0.1f;
-			buy10000txt.renderer.material.color = color10000txt;
-			Color color50000txt = buy50000txt.renderer.material.color;
-			color50000txt.a = color50000txt.a - 0.1f;
-			buy50000txt.renderer.material.color = color50000txt;
-			Color color100000txt = buy100000txt.renderer.material.color;
-			color100000txt.a = color100000txt.a - 0.1f;
-			buy100000txt.renderer.material.color = color100000txt;
-			Color color1000info = buy1000info.renderer.material.color;
-			color1000info.a = color1000info.a - 0.1f;
-			buy1000info.renderer.material.color = color1000info;
-			Color color2500info = buy2500info.renderer.material.color;
-			color2500info.a = color2500info.a - 0.1f;
-			buy2500info.renderer.material.color = color2500info;
-			Color color10000info = buy10000info.renderer.material.color;
-			color10000info.a = color10000info.a - 0.1f;
-			buy10000info.renderer.material.color = color10000info;
-			Color color50000info = buy50000info.renderer.material.color;
-			color50000info.a = color50000info.a - 0.1f;
-			buy50000info.renderer.material.color = color50000info;
-			Color color100000info = buy100000info.renderer.material.color;
-			color100000info.a = color100000info.a - 0.1f;
-			buy100000info.renderer.material.color = color100000info;
-			Color colorback = buttback.renderer.material.color;
-			colorback.a = colorback.a - 0.1f;
-			buttback.renderer.material.color = colorback;
-			Color colorbacktxt = buttbacktxt.renderer.material.color;
-			colorbacktxt.a = colorbacktxt.a - 0.1f;
-			buttbacktxt.renderer.material.color = colorbacktxt;
-			yield return new WaitForSeconds( 0.025f );
-		}
-	}
-
-	public virtual IEnumerator buygo2 ()
 	{
 		while ( true )
 		{

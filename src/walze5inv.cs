@@ -1,0 +1,7 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class walze5inv : walze5
+{
+}
