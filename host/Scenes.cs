@@ -49,6 +49,7 @@ public static class Scenes
 		foreach (string n in found) if (GameObject.Find(n) == null) new GameObject(n);
 		foreach (MonoBehaviour b in scene.behaviours.ToArray()) Inspect(b, name);
 		foreach (MonoBehaviour b in scene.behaviours.ToArray()) Wire(b, scene);
+		if (name == "mainmenu") GameObject.Find("movedummy").transform.position = new Vector3(-135, 0, 0); // the map's start, where it scrolls from
 	}
 
 	// The values Unity's inspector sets in each scene.
@@ -66,7 +67,7 @@ public static class Scenes
 		}
 	}
 
-	// As the inspector would: each public reference left empty gets the scene's behaviour of its type,
+	// As the inspector would: an empty public string is "", and each public reference left empty gets the scene's behaviour of its type,
 	// the object named as the field (or a component of it), or a blank placeholder named as the field.
 	static void Wire(MonoBehaviour b, Scene scene)
 	{
@@ -83,6 +84,8 @@ public static class Scenes
 				value = Object(f.Name).GetComponent(t) ?? Object(f.Name).AddComponent(t);
 			else if (t == typeof(Material) || t == typeof(Texture) || t == typeof(AudioClip) || t == typeof(GUISkin))
 				value = Placeholder(t, f.Name);
+			else if (t == typeof(string))
+				value = "";
 			if (value != null) f.SetValue(b, value);
 		}
 	}

@@ -1,9 +1,17 @@
 using System.Collections;
 using UnityEngine;
 
-public partial class checklines5reelsinv : MonoBehaviour {
+// The inverse game's line check: checklines5reels' lines and scoring, ending in checkscatterinv's scatter check
+// instead of the souls check.
+public partial class checklines5reelsinv : checklines5reels {
+    public checkscatterinv scatter;
+
+    public override void lastline() {
+        scatter.StartCoroutine_Auto(scatter.checkscatter());
+    }
+
     // ---- UV flipbook coroutines ----
-    public virtual IEnumerator Aniw1p2() {
+    public override IEnumerator Aniw1p2() {
         int uvAnimationTileX = 5, uvAnimationTileY = 5;
         int steps = 0;
         float posx = 0f, posy = 0.8f;
@@ -27,7 +35,7 @@ public partial class checklines5reelsinv : MonoBehaviour {
         }
     }
 
-    public virtual IEnumerator Aniw2p2() { yield return null;
+    public override IEnumerator Aniw2p2() { yield return null;
         int uvAnimationTileX = 5, uvAnimationTileY = 5;
         int steps = 0;
         float posx = 0f, posy = 0.8f;
@@ -51,7 +59,7 @@ public partial class checklines5reelsinv : MonoBehaviour {
         }
     }
 
-    public virtual IEnumerator Aniw3p2() {
+    public override IEnumerator Aniw3p2() {
         aniline = 1;
         int uvAnimationTileX = 5, uvAnimationTileY = 5;
         int steps = 0;
@@ -115,7 +123,7 @@ public partial class checklines5reelsinv : MonoBehaviour {
         }
     }
 
-    public virtual IEnumerator Aniw4p2() {
+    public override IEnumerator Aniw4p2() {
         int uvAnimationTileX = 5, uvAnimationTileY = 5;
         int steps = 0;
         float posx = 0f, posy = 0.8f;
@@ -139,7 +147,7 @@ public partial class checklines5reelsinv : MonoBehaviour {
         }
     }
 
-    public virtual IEnumerator Aniw5p2() {
+    public override IEnumerator Aniw5p2() {
         int uvAnimationTileX = 5, uvAnimationTileY = 5;
         int steps = 0;
         float posx = 0f, posy = 0.8f;
@@ -164,13 +172,13 @@ public partial class checklines5reelsinv : MonoBehaviour {
     }
 
     // ---- Win-line blink ----
-    public virtual IEnumerator blinkwl01p1() {
+    public override IEnumerator blinkwl01p1() {
         winlight.GetComponent<Renderer>().material = wl_normMat;
         yield return new WaitForSeconds(0.25f);
         StartCoroutine_Auto(blinkwl01p2());
     }
 
-    public virtual IEnumerator blinkwl01p2() {
+    public override IEnumerator blinkwl01p2() {
         if (aniline == 1) {
             winlight.GetComponent<Renderer>().material = wl_lightMat;
             yield return new WaitForSeconds(0.25f);
@@ -178,30 +186,30 @@ public partial class checklines5reelsinv : MonoBehaviour {
         }
     }
 
-    public virtual IEnumerator pause_line012() {
+    public override IEnumerator pause_line012() {
         yield return new WaitForSeconds(0.1f);
         StartCoroutine_Auto(pause_line01());
     }
 
-    public virtual IEnumerator pause_line01() {
+    public override IEnumerator pause_line01() {
         if (init.helpaktiv == 0) StartCoroutine_Auto(checkline01());
         else StartCoroutine_Auto(pause_line012());
         return UnityScript.Lang.UnityRuntimeServices.EmptyEnumerator;
     }
 
-    public virtual IEnumerator pause_line01rtl2() {
+    public override IEnumerator pause_line01rtl2() {
         yield return new WaitForSeconds(0.1f);
         StartCoroutine_Auto(pause_line01rtl());
     }
 
-    public virtual IEnumerator pause_line01rtl() {
+    public override IEnumerator pause_line01rtl() {
         if (init.helpaktiv == 0) StartCoroutine_Auto(checkline01rtl());
         else StartCoroutine_Auto(pause_line01rtl2());
         return UnityScript.Lang.UnityRuntimeServices.EmptyEnumerator;
     }
 
     // ---- Core evaluator ----
-    public virtual void checksymb0l1() {
+    public override void checksymb0l1() {
         sidepay = 1;
         init.newwin = 0;
 

@@ -741,7 +741,7 @@ public class gamecontrol : MonoBehaviour
 					AudioSource.PlayClipAtPoint(buttpushsnd, Camera.main.transform.position, initscript.volume);
 					initscript.buttdummy = buttgetbuy;
 					initscript.StartCoroutine(initscript.anibuttonsqr());
-					giftscr.StartCoroutine(giftscr.buycome());
+					giftscr.StartCoroutine(giftscr.Giftto1()); //fades the game out, then gifttimer's buygo shows the buy list and starts gameoverbuttons
 				}
 
 				if(hitInfo.collider == buttpay.collider && initscript.gamerun == 0 && init.helpaktiv ==0)
@@ -1136,6 +1136,7 @@ if(init.credit > 0)
 					initscript.StartCoroutine(initscript.anibuttonsqr());
 					yield return new WaitForSeconds(0.25f);
 					giftscr.StartCoroutine(giftscr.buygo1());
+					giftscr.StartCoroutine(new gifttimer.dx(giftscr).GetEnumerator()); //fades the game back in, then basegamebuttons
 }
 else
 {

@@ -884,6 +884,7 @@ int scrlines2  =  2700;
 Vector3 caoCoord0  =  movedummy.transform.position;
 caoCoord0.x = scrlines2;
 movedummy.transform.position  =  caoCoord0;
+  StartCoroutine(buygo()); //shows the buy list, then gameoverbuttons reads its buttons
 
   yield break;
   }

@@ -179,6 +179,13 @@ public class walze1 : MonoBehaviour
 		if (this.valw1p6 == 8) {this.w1p6.renderer.material = this.initscript.symb8spriteMaterial;}//Scatter
 	}
 	
+	//----- the scatter count of this spin starts at 0 (walze1inv: checkscatterinv's) --------//
+	public virtual void resetscatter ()
+	{
+		ad.nrscatter = 0;
+		scatter.scatterchecked = 0;
+	}
+
 	//----- HELP ACTIVE? --------//
 	public virtual  IEnumerator  pausespinp01 ()
 	{
@@ -227,8 +234,7 @@ public class walze1 : MonoBehaviour
 		//----- Game active ------//
 		initscript.gamerun = 1;
 		init.lastwin = 0;
-		ad.nrscatter = 0;
-		scatter.scatterchecked = 0;
+		resetscatter();
 		//----- Infotext -----//
 		this.initscript.GuiInfoline.text = "GOOD  LUCK!!!";
 				

@@ -26,6 +26,7 @@ namespace UnityEngine
 	{
 		internal bool started;
 
+		public static void print(object message) { Console.Error.WriteLine(message); }
 		public Coroutine StartCoroutine(IEnumerator routine) { return Scene.current.Run(this, routine); }
 		public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
 		public Coroutine StartCoroutine(string methodName)

@@ -1,0 +1,52 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+public class ScoreTests : Play
+{
+	readonly ScoreServer server = new ScoreServer();
+
+	void Online() { Environment.SetEnvironmentVariable("SCORE_SERVER", server.url); }
+
+	[Fact]
+	public void HighscoreSubmitsTheSavedScoreAndShowsListAndRank()
+	{
+		Online();
+		PlayerPrefs.SetString("savplayername", "Nemo");
+		PlayerPrefs.SetInt("score", 1200);
+		Start("startscreen");
+		Do("wait 1", "tap butthi", "wait 0.5");
+		Assert.Equal("Score submitted!!!", Text("Guiservmess"));
+		Do("wait 2");
+		Assert.Equal("Nemo", Text("rank1namegui"));
+		Assert.Equal("1200", Text("rank1valgui"));
+		Assert.Equal("No Name", Text("rank2namegui"));
+		Assert.Equal("Your Rank: 1", Text("Guiservmess"));
+	}
+
+	[Fact]
+	public void WithoutScoreTheListShowsAndNoRank()
+	{
+		Online();
+		Start("startscreen");
+		Do("wait 1", "tap butthi", "wait 2");
+		Assert.Equal("No Name", Text("rank1namegui"));
+		Assert.Equal("No score: no rank!", Text("Guiservmess"));
+	}
+
+	[Fact]
+	public void WithoutServerTheHighscoreSaysSo()
+	{
+		PlayerPrefs.SetInt("score", 1200);
+		Start("startscreen");
+		Do("wait 1", "tap butthi", "wait 2");
+		Assert.Equal("Error getting High Score!", Text("Guiservmess"));
+	}
+
+	public override void Dispose()
+	{
+		Environment.SetEnvironmentVariable("SCORE_SERVER", null);
+		server.Dispose();
+		base.Dispose();
+	}
+}
