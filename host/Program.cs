@@ -75,7 +75,8 @@ public static class Game
 		foreach (TextMesh t in Texts())
 		{
 			string before;
-			if (shown.TryGetValue(t, out before) && before == t.text) continue;
+			if (!shown.TryGetValue(t, out before)) before = "";
+			if (before == t.text) continue;
 			shown[t] = t.text;
 			output.WriteLine(t.name + ": " + Flat(t.text));
 		}

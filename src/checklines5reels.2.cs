@@ -73,7 +73,7 @@ public partial class checklines5reels : MonoBehaviour
 	public int blinkline;
 
 	// The 25 win lines: the row (1 = p1, 2 = p2, 3 = p3) each line takes on reels 1 to 5. Lines 1-15 are
-	// the siblings' lines with a fifth reel (1 the middle row, 2 the top, 3 the bottom, 4 and 5 the V shapes).
+	// checklines4reels' lines with a fifth reel (line 1 row p2, 2 row p1, 3 row p3, 4 and 5 the V shapes); 16-25 are new.
 	static readonly int[,] lines = {
 		{2,2,2,2,2}, {1,1,1,1,1}, {3,3,3,3,3}, {1,2,3,2,1}, {3,2,1,2,3},
 		{1,3,3,3,1}, {3,1,1,1,3}, {2,1,1,1,2}, {2,3,3,3,2}, {1,2,1,2,1},
@@ -140,7 +140,6 @@ public partial class checklines5reels : MonoBehaviour
 		symb1val = val[0, r1]; symb2val = val[1, r2]; symb3val = val[2, r3]; symb4val = val[3, r4]; symb5val = val[4, r5];
 		symb1 = w[0, r1]; symb2 = w[1, r2]; symb3 = w[2, r3]; symb4 = w[3, r4]; symb5 = w[4, r5];
 		l1p1 = liw[0, r1]; l1p2 = liw[1, r2]; l1p3 = liw[2, r3]; l1p4 = liw[3, r4]; l1p5 = liw[4, r5];
-		System.Console.Error.WriteLine("DBG "+GetType().Name+" line "+n+": "+symb1val+symb2val+symb3val+symb4val+symb5val);
 		StartCoroutine(checkline01());
 	}
 
@@ -231,7 +230,6 @@ public partial class checklines5reels : MonoBehaviour
 			if (val[i] != 0 && val[i] != s) break;
 			run++;
 		}
-		System.Console.Error.WriteLine("DBG pay "+s+" run "+run+" t="+Time.time+" help="+init.helpaktiv);
 		if ((s == 0) != wilds || run < 3) return;
 		StartCoroutine(blinkwl01p1());
 		initscript.linecheck = 1;
