@@ -29,6 +29,12 @@ public static class Scenes
 		return level.Concat(decor).Concat(reels5).Concat(new[] { feature, typeof(walze1), typeof(walze2), typeof(walze3), typeof(walze4), typeof(walze5), typeof(checklines5reels), typeof(ad) }).ToArray();
 	}
 
+	// One camera that scripts name differently: the bonus camera, and the base game's cameras.
+	static readonly Dictionary<string, string> sameObject = new Dictionary<string, string>
+	{
+		{ "featurecamera", "featurecam" }, { "basecam", "playercamera" }, { "menuecam", "menuecamera" },
+	};
+
 	// Objects that the scripts look up by name (GameObject.Find) and no field names.
 	static readonly string[] found = { "Reel4", "Reel5" };
 
@@ -50,6 +56,7 @@ public static class Scenes
 		foreach (MonoBehaviour b in scene.behaviours.ToArray()) Inspect(b, name);
 		foreach (MonoBehaviour b in scene.behaviours.ToArray()) Wire(b, scene);
 		if (name == "mainmenu") GameObject.Find("movedummy").transform.position = new Vector3(-135, 0, 0); // the map's start, where it scrolls from
+		if (GameObject.Find("featurecam") != null) GameObject.Find("featurecam").GetComponent<Camera>().enabled = false; // the bonus is off at the start
 	}
 
 	// The values Unity's inspector sets in each scene.
@@ -81,7 +88,10 @@ public static class Scenes
 			else if (t == typeof(GameObject))
 				value = Object(f.Name);
 			else if (typeof(Component).IsAssignableFrom(t))
-				value = Object(f.Name).GetComponent(t) ?? Object(f.Name).AddComponent(t);
+			{
+				GameObject o = Object(sameObject.ContainsKey(f.Name) ? sameObject[f.Name] : f.Name);
+				value = o.GetComponent(t) ?? o.AddComponent(t);
+			}
 			else if (t == typeof(Material) || t == typeof(Texture) || t == typeof(AudioClip) || t == typeof(GUISkin))
 				value = Placeholder(t, f.Name);
 			else if (t == typeof(string))

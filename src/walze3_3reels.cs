@@ -180,7 +180,8 @@ public class walze3_3reels : MonoBehaviour {
 	
 	public virtual IEnumerator pausespinp02 () {
 		if (init.helpaktiv == 0) {
-		}
+			linecheck.currentline = 0;
+			linecheck.checknextline (); }
 		else
 			StartCoroutine_Auto (pausespinp01 ());
 		return UnityScript.Lang.UnityRuntimeServices.EmptyEnumerator;

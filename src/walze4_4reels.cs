@@ -205,7 +205,7 @@ public class walze4_4reels : MonoBehaviour {
 
     public IEnumerator pausespinp02()
     {
-        if (init.helpaktiv == 0) { }
+        if (init.helpaktiv == 0) { linecheck.currentline = 0; linecheck.checknextline(); }
         else StartCoroutine(pausespinp01());
         yield break;
     }

@@ -35,12 +35,28 @@ public class ScoreTests : Play
 	}
 
 	[Fact]
-	public void WithoutServerTheHighscoreSaysSo()
+	public void WithoutServerHighscoreAndJackpotSaySo()
 	{
 		PlayerPrefs.SetInt("score", 1200);
 		Start("startscreen");
 		Do("wait 1", "tap butthi", "wait 2");
 		Assert.Equal("Error getting High Score!", Text("Guiservmess"));
+		Start("lvl01");
+		Do("wait 1");
+		Assert.Equal("NO CONNECTION!!!", Text("GUIjackpot"));
+	}
+
+	[Fact]
+	public void JackpotShowsTheServerValueAndGrowsByTheWin()
+	{
+		Online();
+		Start("lvl01", 3);
+		Do("wait 1");
+		Assert.Equal("5000", Text("GUIjackpot"));
+		Do("tap buttlineplus", "wait 0.6", "tap buttlineplus", "wait 0.6");
+		for (int i = 0; i < 3; i++) Do("tap buttspin", "wait 8");
+		// the third spin wins 4 on a line
+		Assert.Equal("5000.004", Text("GUIjackpot"));
 	}
 
 	public override void Dispose()
