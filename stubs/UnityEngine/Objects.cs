@@ -85,31 +85,25 @@ namespace UnityEngine
 	public class Transform : Component
 	{
 		public Vector3 position;
-		public Vector3 localScale = new Vector3(1, 1, 1);
 		public Quaternion rotation;
-		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation.eulerAngles = value; } }
 		public void Translate(float x, float y, float z) { position = position + new Vector3(x, y, z); }
-		public void Translate(Vector3 v) { position = position + v; }
 		public void Rotate(float x, float y, float z) { rotation.eulerAngles = rotation.eulerAngles + new Vector3(x, y, z); }
-		public void Rotate(Vector3 v) { Rotate(v.x, v.y, v.z); }
 	}
 
 	public class Material : Object
 	{
 		public Color color = Color.white;
-		public Texture mainTexture;
 		public readonly Dictionary<string, Vector2> offsets = new Dictionary<string, Vector2>();
 		public readonly Dictionary<string, Vector2> scales = new Dictionary<string, Vector2>();
 		public Material() { }
 		public Material(Material source)
 		{
-			name = source.name; color = source.color; mainTexture = source.mainTexture;
+			name = source.name; color = source.color;
 			offsets = new Dictionary<string, Vector2>(source.offsets);
 			scales = new Dictionary<string, Vector2>(source.scales);
 		}
 		public void SetTextureOffset(string property, Vector2 offset) { offsets[property] = offset; }
 		public void SetTextureScale(string property, Vector2 scale) { scales[property] = scale; }
-		public Vector2 GetTextureOffset(string property) { Vector2 v; offsets.TryGetValue(property, out v); return v; }
 	}
 
 	public class Renderer : Component
@@ -124,7 +118,6 @@ namespace UnityEngine
 			get { if (!owned && assigned != null) { assigned = new Material(assigned); owned = true; } return assigned; }
 			set { assigned = value; owned = false; }
 		}
-		public Material sharedMaterial { get { return assigned; } set { material = value; } }
 	}
 
 	public class Collider : Component
@@ -151,7 +144,6 @@ namespace UnityEngine
 
 	public class GUITexture : Behaviour
 	{
-		public Texture texture;
 		// A drag from the host is taken as being on the texture.
 		public bool HitTest(Vector3 screenPosition, Camera camera) { return enabled; }
 	}
@@ -161,13 +153,9 @@ namespace UnityEngine
 	{
 		public AudioClip clip;
 		public float volume = 1;
-		public float pitch = 1;
-		public bool loop;
 		public bool isPlaying;
 		public void Play() { isPlaying = clip != null; }
 		public void Stop() { isPlaying = false; }
-		public void PlayOneShot(AudioClip clip) { }
-		public void PlayOneShot(AudioClip clip, float volume) { }
 		public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
 		public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume) { }
 	}
@@ -180,7 +168,7 @@ namespace UnityEngine
 	public class Camera : Behaviour
 	{
 		public static Camera main { get { return Scene.current == null ? null : Scene.current.FirstCamera(); } }
-		public Ray ScreenPointToRay(Vector3 position) { return new Ray { origin = position }; }
+		public Ray ScreenPointToRay(Vector3 position) { return new Ray(); }
 	}
 
 	public static class Physics

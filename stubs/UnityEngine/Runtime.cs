@@ -149,7 +149,6 @@ namespace UnityEngine
 
 	public static class Application
 	{
-		public static string loadedLevelName { get { return Scene.current == null ? null : Scene.current.name; } }
 		public static void LoadLevel(string name) { Engine.pendingLevel = name; }
 		public static void Quit() { Engine.quit = true; }
 	}

@@ -7,14 +7,11 @@ namespace UnityEngine
 	public class WWW
 	{
 		static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(5) };
-		public readonly string url;
 		public string text = "";
 		public string error;
-		public bool isDone = true;
 
 		public WWW(string url)
 		{
-			this.url = url;
 			try
 			{
 				HttpResponseMessage response = client.GetAsync(url).GetAwaiter().GetResult();
