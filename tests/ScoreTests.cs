@@ -59,6 +59,23 @@ public class ScoreTests : Play
 		Assert.Equal("5000.004", Text("GUIjackpot"));
 	}
 
+	[Fact]
+	public void FiveScattersPayTheJackpotAndRenewIt()
+	{
+		Online();
+		new System.Net.Http.HttpClient().GetStringAsync(server.url + "/jackpot/submit_jp_dt.php?jackpot=6000").Wait();
+		Start("lvl03");
+		init reels = Script<init>();
+		reels.capture = true; // the game's own capture setting: every reel shows symbol 0, the scatter
+		foreach (System.Reflection.FieldInfo f in typeof(init).GetFields())
+			if (f.Name.Length == 7 && f.Name.Contains("symb")) f.SetValue(reels, 0);
+		Do("wait 1");
+		Assert.Equal("6000", Text("GUIjackpot"));
+		Do("tap buttspin", "wait 20");
+		Assert.Equal(2499 + 400 + 6000, init.credit);
+		Assert.Equal("5000", Text("GUIjackpot"));
+	}
+
 	public override void Dispose()
 	{
 		Environment.SetEnvironmentVariable("SCORE_SERVER", null);
