@@ -56,7 +56,8 @@ public static class Scenes
 		foreach (MonoBehaviour b in scene.behaviours.ToArray()) Inspect(b, name);
 		foreach (MonoBehaviour b in scene.behaviours.ToArray()) Wire(b, scene);
 		if (name == "mainmenu") GameObject.Find("movedummy").transform.position = new Vector3(-135, 0, 0); // the map's start, where it scrolls from
-		if (GameObject.Find("featurecam") != null) GameObject.Find("featurecam").GetComponent<Camera>().enabled = false; // the bonus is off at the start
+		GameObject bonus = GameObject.Find("featurecam");
+		if (bonus != null) bonus.GetComponent<Camera>().enabled = false; // the bonus is off at the start
 	}
 
 	// The values Unity's inspector sets in each scene.

@@ -3,11 +3,6 @@ using Xunit;
 
 public class LevelTests : Play
 {
-	void Spins(int n)
-	{
-		for (int i = 0; i < n; i++) Do("tap buttspin", "wait 8");
-	}
-
 	[Fact]
 	public void SpinTakesTheBetPaysTheWinsAndFreesTheButton()
 	{
@@ -22,7 +17,7 @@ public class LevelTests : Play
 		Assert.Equal("2497", Text("GuiCredit"));
 		Assert.Equal("GOOD  LUCK!!!", Text("GuiInfoline"));
 		Do("wait 5");
-		Spins(2);
+		Spins(2, "8");
 		// the third spin wins line 1 (4) and saves a soul (1)
 		Assert.Equal("2496", Text("GuiCredit"));
 		Assert.Equal("5", Text("Guiscore"));
@@ -35,7 +30,7 @@ public class LevelTests : Play
 	{
 		Start("lvl02", 3);
 		Do("wait 1", "tap buttlineplus", "wait 0.6", "tap buttlineplus", "wait 0.6");
-		Spins(4);
+		Spins(4, "8");
 		// a soul (1) on the third spin and line 3 (5) on the fourth
 		Assert.Equal("2494", Text("GuiCredit"));
 		Assert.Equal(2494, PlayerPrefs.GetInt("credit"));
@@ -82,7 +77,7 @@ public class LevelTests : Play
 		PlayerPrefs.SetInt("score", 299);
 		Start("lvl01", 3);
 		Do("wait 1", "tap buttlineplus", "wait 0.6", "tap buttlineplus", "wait 0.6");
-		Spins(3);
+		Spins(3, "8");
 		Assert.Equal("2", Text("levelgui"));
 		Assert.Equal("600", Text("nextlevelgui"));
 		Assert.Equal(2, PlayerPrefs.GetInt("level"));
@@ -96,11 +91,11 @@ public class LevelTests : Play
 		PlayerPrefs.SetInt("score", 6999);
 		Start("lvl01", 3);
 		Do("wait 1", "tap buttlineplus", "wait 0.6", "tap buttlineplus", "wait 0.6");
-		Spins(3);
+		Spins(3, "8");
 		Assert.Equal("Go toU158?", Text("headleavemenu"));
 		Assert.Equal(10, PlayerPrefs.GetInt("level"));
 		Do("tap buttleaveno", "wait 1");
-		Spins(1);
+		Spins(1, "8");
 		Assert.Equal("lvl01", Scene.current.name);
 		Assert.Equal(2500 - 12 + 5, PlayerPrefs.GetInt("credit"));
 
@@ -110,7 +105,7 @@ public class LevelTests : Play
 		PlayerPrefs.SetInt("score", 6999);
 		Start("lvl01", 3);
 		Do("wait 1", "tap buttlineplus", "wait 0.6", "tap buttlineplus", "wait 0.6");
-		Spins(3);
+		Spins(3, "8");
 		Do("tap buttleaveyes", "wait 2");
 		Assert.Equal("lvl02", Scene.current.name);
 	}

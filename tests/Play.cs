@@ -45,6 +45,12 @@ public abstract class Play : IDisposable
 		foreach (string c in commands) Game.Command(c);
 	}
 
+	// Spins n times, waiting the given seconds after each.
+	protected void Spins(int n, string wait)
+	{
+		for (int i = 0; i < n; i++) Do("tap buttspin", "wait " + wait);
+	}
+
 	protected static T Script<T>() where T : MonoBehaviour
 	{
 		return (T)Scene.current.behaviours.Find(b => b is T);

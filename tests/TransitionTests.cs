@@ -4,11 +4,6 @@ using Xunit;
 // Issue 3: base game -> bonus -> free games -> base game, the buy screen, and a scatter won under the paytable.
 public class TransitionTests : Play
 {
-	void Spins(int n, float wait = 4)
-	{
-		for (int i = 0; i < n; i++) Do("tap buttspin", "wait " + wait.ToString(System.Globalization.CultureInfo.InvariantCulture));
-	}
-
 	static Camera Cam(string name) { return GameObject.Find(name).GetComponent<Camera>(); }
 
 	void InBonus()
@@ -44,7 +39,7 @@ public class TransitionTests : Play
 	public void Lvl01ScatterCompassFreeGamesAndBack()
 	{
 		Start("lvl01", 12);
-		Spins(15);
+		Spins(15, "4");
 		Do("wait 6");
 		Assert.Equal("2 x Scatter = 50", Text("GuiInfoline"));
 		Assert.Equal("Welcome to weird\n Compass Bonus!", Text("infotext"));
@@ -60,7 +55,7 @@ public class TransitionTests : Play
 	public void Lvl02ScatterChestsFreeGamesAndBack()
 	{
 		Start("lvl02", 5);
-		Spins(2);
+		Spins(2, "4");
 		Do("wait 6");
 		Assert.Equal("Pick a chest!", Text("infotxt"));
 		InBonus();
@@ -75,7 +70,7 @@ public class TransitionTests : Play
 	public void Lvl03ScatterDoubloonsFreeGamesAndBack()
 	{
 		Start("lvl03", 5);
-		Spins(2);
+		Spins(2, "4");
 		Do("wait 6");
 		Assert.Equal("Find pairs of symbols!", Text("Guiinfo"));
 		InBonus();
@@ -106,7 +101,7 @@ public class TransitionTests : Play
 	{
 		Start("lvl01", 31);
 		Do("wait 1");
-		Spins(13);
+		Spins(13, "4");
 		Do("tap buttspin", "wait 4.1", "tap buttpaytable", "wait 3");
 		Assert.Equal(1, init.helpaktiv);
 		Assert.Equal("You saved  1 Soul!\n You won  1 Credits!", Text("GuiInfoline"));

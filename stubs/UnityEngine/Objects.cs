@@ -7,7 +7,6 @@ namespace UnityEngine
 	public class Object
 	{
 		public string name = "";
-		public override string ToString() { return name; }
 	}
 
 	public class GameObject : Object
@@ -74,7 +73,6 @@ namespace UnityEngine
 		public GUITexture guiTexture { get { return gameObject.guiTexture; } }
 		public Camera camera { get { return gameObject.camera; } }
 		public T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
-		public override string ToString() { return gameObject.name; }
 	}
 
 	public class Behaviour : Component
