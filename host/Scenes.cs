@@ -29,10 +29,11 @@ public static class Scenes
 		return level.Concat(decor).Concat(reels5).Concat(new[] { feature, typeof(walze1), typeof(walze2), typeof(walze3), typeof(walze4), typeof(walze5), typeof(checklines5reels), typeof(ad) }).ToArray();
 	}
 
-	// One camera that scripts name differently: the bonus camera, and the base game's cameras.
+	// One object that scripts name differently: the bonus camera, the base game's cameras, and the HUD's credit and last win.
 	static readonly Dictionary<string, string> sameObject = new Dictionary<string, string>
 	{
 		{ "featurecamera", "featurecam" }, { "basecam", "playercamera" }, { "menuecam", "menuecamera" },
+		{ "Guicreditval", "GuiCredit" }, { "Guilastwinval", "Guinewwin" },
 	};
 
 	// Objects that the scripts look up by name (GameObject.Find) and no field names.

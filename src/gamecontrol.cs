@@ -644,7 +644,10 @@ public class gamecontrol : MonoBehaviour
 							}
 					
 							if(initscript.currentscene == 6) //INV
-							walze1scrinv.StartCoroutine (walze1scrinv.Reel1());
+							{
+								initscript.gamerun = 1;
+								walze1scrinv.StartCoroutine (walze1scrinv.Reel1());
+							}
 						}
 					}
 					else
@@ -1137,6 +1140,7 @@ if(init.credit > 0)
 					yield return new WaitForSeconds(0.25f);
 					giftscr.StartCoroutine(giftscr.buygo1());
 					giftscr.StartCoroutine(new gifttimer.dx(giftscr).GetEnumerator()); //fades the game back in, then basegamebuttons
+					yield break;
 }
 else
 {

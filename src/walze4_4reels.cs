@@ -355,7 +355,6 @@ public class walze4_4reels : MonoBehaviour {
             else if (init.helpaktiv == 1) 
             {
                 yield return new WaitForSeconds(0.05f);
-			    StartCoroutine(pausespinp02());
             }
             yield return null;
         }

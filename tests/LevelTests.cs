@@ -157,4 +157,24 @@ public class LevelTests : Play
 		Do("tap buttspin", "wait 0.5");
 		Assert.Equal("2499", Text("GuiCredit"));
 	}
+
+	[Fact]
+	public void LeavingTheBuyListTakesNoSecondTap()
+	{
+		Start("lvl01", 3);
+		Do("wait 1", "tap buttgetbuy", "wait 2", "tap buttleavebuy", "wait 0.3", "tap buttleavebuy", "wait 2");
+		Do("tap buttbetplus", "wait 1", "tap buttlineplus", "wait 1");
+		Assert.Equal("2", Text("Guibet"));
+		Assert.Equal("2", Text("Guilines"));
+	}
+
+	[Fact]
+	public void QuickTapsOnSpinInTheInverseGameChargeOnce()
+	{
+		PlayerPrefs.SetInt("winlines", 10);
+		PlayerPrefs.SetInt("bet", 2);
+		Start("lvl06", 21);
+		Do("wait 1", "tap buttspin", "tap buttspin", "tap buttspin");
+		Assert.Equal("2480", Text("GuiCredit"));
+	}
 }

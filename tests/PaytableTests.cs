@@ -34,4 +34,15 @@ public class PaytableTests : Play
 		Assert.Equal(0, Script<init>().gamerun);
 		Assert.Equal("Push Button Spin!", Text("GuiInfoline"));
 	}
+
+	[Fact]
+	public void PaytableDuringTheLastReelOfFourChecksTheLinesOnce()
+	{
+		PlayerPrefs.SetInt("winlines", 6);
+		PlayerPrefs.SetInt("bet", 2);
+		Start("lvl02", 55);
+		Do("wait 1", "tap buttspin", "wait 2", "tap buttpaytable", "wait 1", "tap buttbackhelp", "wait 20");
+		// line 1 pays 4 once
+		Assert.Equal("2492", Text("GuiCredit"));
+	}
 }

@@ -73,6 +73,7 @@ public class ScoreTests : Play
 		Assert.Equal("6000", Text("GUIjackpot"));
 		Do("tap buttspin", "wait 20");
 		Assert.Equal(2499 + 400 + 6000, init.credit);
+		Assert.Equal((2499 + 400 + 6000).ToString(), Text("GuiCredit"));
 		Assert.Equal("5000", Text("GUIjackpot"));
 	}
 
