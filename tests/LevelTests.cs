@@ -86,12 +86,17 @@ public class LevelTests : Play
 	[Fact]
 	public void LevelTenAsksForTheNextShip()
 	{
-		PlayerPrefs.SetInt("level", 9);
-		PlayerPrefs.SetInt("nextlevel", 7000);
-		PlayerPrefs.SetInt("score", 6999);
-		Start("lvl01", 3);
-		Do("wait 1", "tap buttlineplus", "wait 0.6", "tap buttlineplus", "wait 0.6");
-		Spins(3, "8");
+		// level 9, one point short of 7000: the third spin on 3 lines reaches level 10
+		void ReachLevelTen()
+		{
+			PlayerPrefs.SetInt("level", 9);
+			PlayerPrefs.SetInt("nextlevel", 7000);
+			PlayerPrefs.SetInt("score", 6999);
+			Start("lvl01", 3);
+			Do("wait 1", "tap buttlineplus", "wait 0.6", "tap buttlineplus", "wait 0.6");
+			Spins(3, "8");
+		}
+		ReachLevelTen();
 		Assert.Equal("Go toU158?", Text("headleavemenu"));
 		Assert.Equal(10, PlayerPrefs.GetInt("level"));
 		Do("tap buttleaveno", "wait 1");
@@ -100,12 +105,7 @@ public class LevelTests : Play
 		Assert.Equal(2500 - 12 + 5, PlayerPrefs.GetInt("credit"));
 
 		PlayerPrefs.SetInt("scene02", 0);
-		PlayerPrefs.SetInt("nextlevel", 7000);
-		PlayerPrefs.SetInt("level", 9);
-		PlayerPrefs.SetInt("score", 6999);
-		Start("lvl01", 3);
-		Do("wait 1", "tap buttlineplus", "wait 0.6", "tap buttlineplus", "wait 0.6");
-		Spins(3, "8");
+		ReachLevelTen();
 		Do("tap buttleaveyes", "wait 2");
 		Assert.Equal("lvl02", Scene.current.name);
 	}
