@@ -198,6 +198,7 @@ public partial class checklines3reels : MonoBehaviour {
 				l1p3.renderer.material = linecolMat;
 				if (symb3val == 0) symb3.renderer.material = initscript.symbwildspriteMaterial;
 				if (symb3val == 3) symb3.renderer.material = initscript.symb3spriteMaterial;
+				StartCoroutine_Auto(Aniw3p2());
 				init.newwin += 10;
 			}else l1p3.renderer.material = linegreyMat;
 		}		
@@ -217,6 +218,7 @@ public partial class checklines3reels : MonoBehaviour {
 				l1p3.renderer.material = linecolMat;
 				if (symb3val == 0) symb3.renderer.material = initscript.symbwildspriteMaterial;
 				if (symb3val == 3) symb3.renderer.material = initscript.symb3spriteMaterial;
+				StartCoroutine_Auto(Aniw3p2());
 				init.newwin += 10;
 			}else l1p3.renderer.material = linegreyMat;
 		}		
