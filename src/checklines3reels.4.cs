@@ -188,6 +188,7 @@ blinkline = 0;
 					l1p1.renderer.material = linecolMat;
 					if (symb1val == 0) symb1.renderer.material = initscript.symbwildspriteMaterial;
 					if (symb1val == 2) symb1.renderer.material = initscript.symb2spriteMaterial;
+					StartCoroutine (Aniw1p2());
 					init.newwin += 15;
 				} else
 					l1p1.renderer.material = linegreyMat;
@@ -209,6 +210,7 @@ blinkline = 0;
 					l1p1.renderer.material = linecolMat;
 					if (symb1val == 0) symb1.renderer.material = initscript.symbwildspriteMaterial;
 					if (symb1val == 2) symb1.renderer.material = initscript.symb2spriteMaterial;
+					StartCoroutine (Aniw1p2());
 					init.newwin += 15;
 				} else
 					l1p1.renderer.material = linegreyMat;
