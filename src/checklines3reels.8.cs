@@ -258,6 +258,7 @@ public partial class checklines3reels : MonoBehaviour
                         cxb.symb1.renderer.material = cxb.initscript.symbwildspriteMaterial;
                     if (cxb.symb1val == 2)
                         cxb.symb1.renderer.material = cxb.initscript.symb2spriteMaterial;
+                    cxb.StartCoroutine(cxb.Aniw1p2());
                     // The extension's 15 is added last in this branch; it still lands only when
                     // symb1 is a wild or 2.
                     init.newwin = init.newwin + 15;
@@ -288,6 +289,7 @@ public partial class checklines3reels : MonoBehaviour
                         cxb.symb1.renderer.material = cxb.initscript.symbwildspriteMaterial;
                     if (cxb.symb1val == 2)
                         cxb.symb1.renderer.material = cxb.initscript.symb2spriteMaterial;
+                    cxb.StartCoroutine(cxb.Aniw1p2());
                     init.newwin = init.newwin + 15;
                 }
                 else
