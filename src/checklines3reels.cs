@@ -581,6 +581,5 @@ public partial class checklines3reels : MonoBehaviour  {
 				l1p3.renderer.material = linecolMat;
 			} else l1p3.renderer.material = linegreyMat;
 		}
-		if(init.newwin>0) winpres ();
 	}
 }
