@@ -6,7 +6,7 @@ using UnityEngine;
 
 public partial class checklines4reels : MonoBehaviour
 {
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 
