@@ -760,7 +760,7 @@ public partial class checklines4reels : MonoBehaviour {
     l1p4.renderer.material = linegreyMat;
    }
   }
-  if ((init.newwin > 0))
+  if (((init.newwin > 0) && (aniline == 0)))
   {
    winpres();
   }
