@@ -414,7 +414,10 @@ public class feature2 : MonoBehaviour
 		}
 		StartCoroutine(featurebuttons());
 		yield return new WaitForSeconds(2);
-		infotxt.text = "Pick a chest!";
+		if (picksleft > 0)
+		{
+			infotxt.text = "Pick a chest!";
+		}
 	}
 		public virtual System.Collections.IEnumerator featurecheat()
 	{
@@ -543,7 +546,6 @@ public class feature2 : MonoBehaviour
 			}
 			if (!item02picked)
 			{
-				itemval02 = UnityEngine.Random.Range(1, 10);
 				if (itemval02 == 1)
 				{
 					itemobj02val.renderer.material = plus1matgrey;
@@ -588,7 +590,6 @@ public class feature2 : MonoBehaviour
 			}
 			if (!item03picked)
 			{
-				itemval03 = UnityEngine.Random.Range(1, 10);
 				if (itemval03 == 1)
 				{
 					itemobj03val.renderer.material = plus1matgrey;
@@ -633,7 +634,6 @@ public class feature2 : MonoBehaviour
 			}
 			if (!item04picked)
 			{
-				itemval04 = UnityEngine.Random.Range(1, 10);
 				if (itemval04 == 1)
 				{
 					itemobj04val.renderer.material = plus1matgrey;
@@ -678,7 +678,6 @@ public class feature2 : MonoBehaviour
 			}
 			if (!item05picked)
 			{
-				itemval05 = UnityEngine.Random.Range(1, 10);
 				if (itemval05 == 1)
 				{
 					itemobj05val.renderer.material = plus1matgrey;
