@@ -1143,6 +1143,7 @@ public class feature3 : MonoBehaviour
 						AudioSource.PlayClipAtPoint (coinopensnd, featurecamera.transform.position, initscript.volume);
 					}
 					if (symb1picked == 0) {
+						Guiinfo.text = "Try again!";
 						symb1picked = 1;
 						AudioSource.PlayClipAtPoint (coinopensnd, featurecamera.transform.position, initscript.volume);
 					}
@@ -1463,7 +1464,6 @@ public class feature3 : MonoBehaviour
 				StartCoroutine (coin10fade ());
 				if (valcoin10 == 0) {
 					Guiinfo.text = "That hurts!";
-					StartCoroutine (allopen ());
 					if (symb0picked == 1) {
 						AudioSource.PlayClipAtPoint (damnsnd, featurecamera.transform.position, initscript.volume);
 						yield return new WaitForSeconds (1);
@@ -1535,6 +1535,7 @@ public class feature3 : MonoBehaviour
 						AudioSource.PlayClipAtPoint (coinopensnd, featurecamera.transform.position, initscript.volume);
 					}
 					if (symb5picked == 0) {
+						Guiinfo.text = "Try again!";
 						symb5picked = 1;
 						AudioSource.PlayClipAtPoint (coinopensnd, featurecamera.transform.position, initscript.volume);
 					}
@@ -1640,7 +1641,7 @@ public class feature3 : MonoBehaviour
 					}
 					if (symb0picked == 0) {
 						symb0picked = 1;
-						AudioSource.PlayClipAtPoint (coinopensnd, featurecamera.transform.position, initscript.volume);
+						AudioSource.PlayClipAtPoint (damnsnd, featurecamera.transform.position, initscript.volume);
 					}
 
 				}
@@ -1678,6 +1679,7 @@ public class feature3 : MonoBehaviour
 						AudioSource.PlayClipAtPoint (coinopensnd, featurecamera.transform.position, initscript.volume);
 					}
 					if (symb3picked == 0) {
+						Guiinfo.text = "Try again!";
 						symb3picked = 1;
 						AudioSource.PlayClipAtPoint (coinopensnd, featurecamera.transform.position, initscript.volume);
 					}
@@ -1741,6 +1743,7 @@ public class feature3 : MonoBehaviour
 			StartCoroutine (coin11fade ());
 		if (coin12picked == 0)
 			StartCoroutine (coin12fade ());
+		coin1picked = coin2picked = coin3picked = coin4picked = coin5picked = coin6picked = coin7picked = coin8picked = coin9picked = coin10picked = coin11picked = coin12picked = 1;
 		
 	Guiinfo.text = "You win" + init.freegames.ToString () + "\n freegames!";
 	yield return new WaitForSeconds (0.75f);		
