@@ -14,6 +14,7 @@ public class feature5 : MonoBehaviour {
 	public bool item1picked,item2picked,item3picked;
 	public TextMesh messtxt;
 	public int picksleft;
+	private int glyphsrunning;
 	//Item1Values
 	public int valitem1_1,valitem1_2,valitem1_3,valitem1_4,valitem1_5;
 	public bool valitem1_1move,valitem1_2move,valitem1_3move,valitem1_4move,valitem1_5move;
@@ -43,6 +44,7 @@ public class feature5 : MonoBehaviour {
 		item1picked = false;
 		item2picked = false;
 		item3picked = false;
+		glyphsrunning = 0;
 		sparks1.particleEmitter.emit = false;
 		sparks2.particleEmitter.emit = false;
 		sparks3.particleEmitter.emit = false;
@@ -193,6 +195,7 @@ public class feature5 : MonoBehaviour {
 	
 	
 	public virtual IEnumerator  checkpicks (){
+		if (glyphsrunning > 0) yield break;
 		if (picksleft<1){
 		messtxt.text = "Well done!\n See you soon again!";
 		yield return new WaitForSeconds(1.5f);
@@ -221,6 +224,7 @@ public class feature5 : MonoBehaviour {
 	// FeatureItemsAnimations ->
 	
 	public virtual IEnumerator  aniitem1 (){
+		glyphsrunning++;
 		if (picksleft<1) deaktivate();
 		sparks1.particleEmitter.emit = true;
 		int uvAnimationTileX = 4;
@@ -324,6 +328,7 @@ public class feature5 : MonoBehaviour {
 		while (item1_5txt.transform.position.y > -407){
 			if (item1_5txt.transform.position.y <= -405 ){
 				init.freegames +=  valitem1_5;
+				glyphsrunning--;
 				Guifreegames.text = init.freegames.ToString();
 				item1_5txt.text = string.Empty;
 				if (picksleft<1)StartCoroutine(checkpicks());
@@ -338,6 +343,7 @@ public class feature5 : MonoBehaviour {
 	// FeatureItemsAnimations -> item2
 	
 	public virtual IEnumerator  aniitem2 (){
+		glyphsrunning++;
 		sparks2.particleEmitter.emit = true;
 		if (picksleft<1) deaktivate();
 		int uvAnimationTileX = 4;
@@ -441,6 +447,7 @@ public class feature5 : MonoBehaviour {
 		while (item1_5txt.transform.position.y > -407){
 			if (item2_5txt.transform.position.y <= -405 ){
 				init.freegames +=  valitem2_5;
+				glyphsrunning--;
 				Guifreegames.text = init.freegames.ToString();
 				item2_5txt.text = string.Empty;
 
@@ -457,6 +464,8 @@ public class feature5 : MonoBehaviour {
 
 	
 	public virtual IEnumerator  aniitem3 (){
+		glyphsrunning++;
+		sparks3.particleEmitter.emit = true;
 		if (picksleft<1) deaktivate();
 		int uvAnimationTileX = 4;
 		int uvAnimationTileY = 1;
@@ -552,11 +561,12 @@ public class feature5 : MonoBehaviour {
 	}
 
 	public virtual IEnumerator  moveval3_5 (){
-		sparks2.particleEmitter.emit = false;
+		sparks3.particleEmitter.emit = false;
 		item3_5txt.text = valitem3_5.ToString();
 		while (item1_5txt.transform.position.y > -407){
 			if (item3_5txt.transform.position.y <= -405 ){
 				init.freegames +=  valitem3_5;
+				glyphsrunning--;
 				Guifreegames.text = init.freegames.ToString();
 				item3_5txt.text = string.Empty;
 				if (picksleft<1)StartCoroutine(checkpicks());
