@@ -657,7 +657,6 @@ public IEnumerator checkpicks () {
 			
 			if(!item02picked) {
 				
-				itemval02 = Random.Range(1, 10);
 				if(itemval02==1) itemobj02val.renderer.material = plus1matgrey;
 				if(itemval02==2) itemobj02val.renderer.material = plus2matgrey;
 				if(itemval02==3) itemobj02val.renderer.material = plus3matgrey;
@@ -674,7 +673,6 @@ public IEnumerator checkpicks () {
 			
 			if(!item03picked) {
 				
-				itemval03 = Random.Range(1, 10);
 				if(itemval03==1) itemobj03val.renderer.material = plus1matgrey;
 				if(itemval03==2) itemobj03val.renderer.material = plus2matgrey;
 				if(itemval03==3) itemobj03val.renderer.material = plus3matgrey;
@@ -691,7 +689,6 @@ public IEnumerator checkpicks () {
 			
 			if(!item04picked) {
 				
-				itemval04 = Random.Range(1, 10);
 				if(itemval04==1) itemobj04val.renderer.material = plus1matgrey;
 				if(itemval04==2) itemobj04val.renderer.material = plus2matgrey;
 				if(itemval04==3) itemobj04val.renderer.material = plus3matgrey;
@@ -708,7 +705,6 @@ public IEnumerator checkpicks () {
 			
 			if(!item05picked) {
 				
-				itemval05 = Random.Range(1, 10);
 				if(itemval05==1) itemobj05val.renderer.material = plus1matgrey;
 				if(itemval05==2) itemobj05val.renderer.material = plus2matgrey;
 				if(itemval05==3) itemobj05val.renderer.material = plus3matgrey;
