@@ -132,9 +132,9 @@ public class fx_trans : MonoBehaviour
 			set_overlay_alpha(transbg.renderer.material.color.a + 0.05f);
 			if (!(transbg.renderer.material.color.a <= 1))
 			{
-				basecam.enabled = true;
-				menuecam.enabled = true;
-				transitioncam.enabled = true;
+				basecam.enabled = false;
+				menuecam.enabled = false;
+				featurecam.enabled = true;
 				StartCoroutine_Auto(base_to_feature2());
 				yield break;
 			}
