@@ -1780,6 +1780,7 @@ else
 			rank5val = PlayerPrefs.GetInt("valrank5");
 			else
 			rank5val = 0;
+		score = init.score;
 		/*LOGIC INKRENENT*/
 		//WHERE 1>2>3>4>5
 		if(score >= rank1val) //1NEW 2 3 4 5
