@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.Collections.Generic;
 using Boo.Lang.Runtime;
 using Boo.Lang;
@@ -38,9 +39,9 @@ public class jackpot : MonoBehaviour
         String hslist = null;
         hslist = hs_get.text;
         testarray = hslist.Split(",[0]"[0]);
-        float jackpotval = float.Parse(testarray[1]);
+        float jackpotval = float.Parse(testarray[1], CultureInfo.InvariantCulture);
         float jackpot = jackpotval + init.jackpotwin / 1000;
-        String submitjp_url = addjpurl + "jackpot=" + jackpot + "&ident=" + ident;
+        String submitjp_url = addjpurl + "jackpot=" + jackpot.ToString(CultureInfo.InvariantCulture) + "&ident=" + ident;
         submitjp_url = submitjp_url.ToString();
         WWW hs_post = new WWW(submitjp_url);
         yield return hs_post;
@@ -73,7 +74,7 @@ public class jackpot : MonoBehaviour
         String hslist = null;
         hslist = hs_get.text;
         testarray = hslist.Split(",[0]"[0]);
-        float jackpotval = float.Parse(testarray[1]);
+        float jackpotval = float.Parse(testarray[1], CultureInfo.InvariantCulture);
         GUIjackpot.text = jackpotval.ToString();
     }
 
@@ -96,7 +97,7 @@ public class jackpot : MonoBehaviour
         String hslist = null;
         hslist = hs_get.text;
         testarray = hslist.Split(",[0]"[0]);
-        float jackpotval = float.Parse(testarray[1]);
+        float jackpotval = float.Parse(testarray[1], CultureInfo.InvariantCulture);
         init.credit = (int)(init.credit + jackpotval);
         init.lastwin = (int)(init.lastwin + jackpotval);
         initscript.Guilastwinval.text = init.lastwin.ToString();
