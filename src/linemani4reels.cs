@@ -287,6 +287,9 @@ public class linemani4reels : MonoBehaviour
 				AudioSource.PlayClipAtPoint(initscript.errorsnd, Camera.main.transform.position, initscript.volume);
 				initscript.GuiInfoline.text = "Not enough credits!";
 				init.nrwlines = init.nrwlines - 1;
+				GameObject[] wls = {wl02, wl03, wl04, wl05, wl06, wl07, wl08, wl09, wl10, wl11, wl12, wl13, wl14, wl15};
+				Material[] wlinakt = {wl02inaktMaterial, wl03inaktMaterial, wl04inaktMaterial, wl05inaktMaterial, wl06inaktMaterial, wl07inaktMaterial, wl08inaktMaterial, wl09inaktMaterial, wl10inaktMaterial, wl11inaktMaterial, wl12inaktMaterial, wl13inaktMaterial, wl14inaktMaterial, wl15inaktMaterial};
+				wls[init.nrwlines-1].renderer.material = wlinakt[init.nrwlines-1];
 				setwinlines();
 				StartCoroutine(notavailaway());
 			}
