@@ -43,10 +43,10 @@ public class playertouch : UnityEngine.MonoBehaviour
 		{
 			if (texture.HitTest(touch.position, babecam) && (UnityEngine.Input.touchCount > 0))
 			{
-				if (UnityEngine.Input.GetTouch(0).phase == UnityEngine.TouchPhase.Moved)
+				if (touch.phase == UnityEngine.TouchPhase.Moved)
 				{
 					UnityEngine.Vector2 pos;
-					pos = UnityEngine.Input.GetTouch(0).position;
+					pos = touch.position;
 					if (gamecontrscr.playeralive == notouch)
 					{
 						UnityEngine.Vector3 playerpos = player.transform.position;
