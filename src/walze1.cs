@@ -134,7 +134,7 @@ public class walze1 : MonoBehaviour
 	//******* W1 P4 *************//
 	public virtual void mathw1p4 ()
 	{
-		valw1p4 = UnityEngine.Random.Range(0, 8);
+		valw1p4 = UnityEngine.Random.Range(0, 9);
 
 		if (this.valw1p4 == 0) {this.w1p4.renderer.material = this.initscript.symb0spriteMaterial;}
 		if (this.valw1p4 == 1) {this.w1p4.renderer.material = this.initscript.symb1spriteMaterial;}
@@ -150,7 +150,7 @@ public class walze1 : MonoBehaviour
 	//******* W1 P5 ******************//
 	public virtual  void  mathw1p5 ()
 	{
-		valw1p5 = UnityEngine.Random.Range(0, 8);
+		valw1p5 = UnityEngine.Random.Range(0, 9);
 
 		if (this.valw1p5 == 0) {this.w1p5.renderer.material = this.initscript.symb0spriteMaterial;}
 		if (this.valw1p5 == 1) {this.w1p5.renderer.material = this.initscript.symb1spriteMaterial;}
@@ -166,7 +166,7 @@ public class walze1 : MonoBehaviour
 	//******* W1 P6 ****************//
 	public virtual  void  mathw1p6 ()
 	{
-		valw1p6 = UnityEngine.Random.Range(0, 8);
+		valw1p6 = UnityEngine.Random.Range(0, 9);
 		
 		if (this.valw1p6 == 0) {this.w1p6.renderer.material = this.initscript.symb0spriteMaterial;}
 		if (this.valw1p6 == 1) {this.w1p6.renderer.material = this.initscript.symb1spriteMaterial;}
