@@ -264,7 +264,7 @@ public class walze1_4reels : MonoBehaviour
 	}
 
 	public void mathw1p4(){
-		valw1p4 = Random.Range(0, 8);
+		valw1p4 = Random.Range(0, 9);
 
 		if(valw1p4 == 0){w1p4.renderer.material = initscript.symb0spriteMaterial;}
 		if(valw1p4 == 1){w1p4.renderer.material = initscript.symb1spriteMaterial;}
@@ -278,7 +278,7 @@ public class walze1_4reels : MonoBehaviour
 	}
 
 	public void mathw1p5(){
-		valw1p5 = Random.Range(0, 8);
+		valw1p5 = Random.Range(0, 9);
 
 		if(valw1p5 == 0){w1p5.renderer.material = initscript.symb0spriteMaterial;}
 		if(valw1p5 == 1){w1p5.renderer.material = initscript.symb1spriteMaterial;}
@@ -292,7 +292,7 @@ public class walze1_4reels : MonoBehaviour
 	}
 
 	public void mathw1p6(){
-		valw1p6 = Random.Range(0, 8);
+		valw1p6 = Random.Range(0, 9);
 
 		if(valw1p6 == 0){w1p6.renderer.material = initscript.symb0spriteMaterial;}
 		if(valw1p6 == 1){w1p6.renderer.material = initscript.symb1spriteMaterial;}
