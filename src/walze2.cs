@@ -131,7 +131,7 @@ public class walze2 : MonoBehaviour
 	}
 
 	public void mathw2p4(){
-		valw2p4 = UnityEngine.Random.Range(0, 8);
+		valw2p4 = UnityEngine.Random.Range(0, 9);
 		
 		if (valw2p4 == 0)	w2p4.renderer.material = initscript.symb0spriteMaterial;
 		if (valw2p4 == 1)	w2p4.renderer.material = initscript.symb1spriteMaterial;
@@ -146,7 +146,7 @@ public class walze2 : MonoBehaviour
 	}
 
 	public void mathw2p5(){
-		valw2p5 = UnityEngine.Random.Range(0, 8);
+		valw2p5 = UnityEngine.Random.Range(0, 9);
 
 		if (valw2p5 == 0)	w2p5.renderer.material = initscript.symb0spriteMaterial;
 		if (valw2p5 == 1)	w2p5.renderer.material = initscript.symb1spriteMaterial;
@@ -161,7 +161,7 @@ public class walze2 : MonoBehaviour
 	}
 
 	public void mathw2p6(){
-		valw2p6 = UnityEngine.Random.Range(0, 8);
+		valw2p6 = UnityEngine.Random.Range(0, 9);
 
 		if (valw2p6 == 0)	w2p6.renderer.material = initscript.symb0spriteMaterial;
 		if (valw2p6 == 1)	w2p6.renderer.material = initscript.symb1spriteMaterial;
