@@ -130,7 +130,7 @@ public class walze2_4reels : MonoBehaviour {
 
    public void mathw2p4()
    {
-   valw2p4 = Random.Range(0, 8);         
+   valw2p4 = Random.Range(0, 9);         
    if(valw2p4==0) w2p4.renderer.material=initscript.symb0spriteMaterial;
    if(valw2p4==1) w2p4.renderer.material=initscript.symb1spriteMaterial;
    if(valw2p4==2) w2p4.renderer.material=initscript.symb2spriteMaterial;
@@ -145,7 +145,7 @@ public class walze2_4reels : MonoBehaviour {
 
    public void mathw2p5()
    {
-   valw2p5 = Random.Range(0, 8);
+   valw2p5 = Random.Range(0, 9);
    if(valw2p5==0) w2p5.renderer.material=initscript.symb0spriteMaterial;
    if(valw2p5==1) w2p5.renderer.material=initscript.symb1spriteMaterial;
    if(valw2p5==2) w2p5.renderer.material=initscript.symb2spriteMaterial;
@@ -162,7 +162,7 @@ public class walze2_4reels : MonoBehaviour {
 
    public void mathw2p6()
    {
-   valw2p6 = Random.Range(0, 8);
+   valw2p6 = Random.Range(0, 9);
    if(valw2p6==0) w2p6.renderer.material=initscript.symb0spriteMaterial;
    if(valw2p6==1) w2p6.renderer.material=initscript.symb1spriteMaterial;
    if(valw2p6==2) w2p6.renderer.material=initscript.symb2spriteMaterial;
