@@ -169,7 +169,7 @@ public class walze3_4reels : MonoBehaviour
 
     public virtual void mathw3p4()
     {
-        valw3p4 = UnityEngine.Random.Range(0, 8);
+        valw3p4 = UnityEngine.Random.Range(0, 9);
         if (valw3p4 == 0)
             this.w3p4.GetComponent<Renderer>().material = initscript.symb0spriteMaterial;
         if (valw3p4 == 1)
@@ -192,7 +192,7 @@ public class walze3_4reels : MonoBehaviour
 
     public virtual void mathw3p5()
     {
-        valw3p5 = UnityEngine.Random.Range(0, 8);
+        valw3p5 = UnityEngine.Random.Range(0, 9);
         if (valw3p5 == 0)
             this.w3p5.GetComponent<Renderer>().material = initscript.symb0spriteMaterial;
         if (valw3p5 == 1)
@@ -215,7 +215,7 @@ public class walze3_4reels : MonoBehaviour
 
     public virtual void mathw3p6()
     {
-        valw3p6 = UnityEngine.Random.Range(0, 8);
+        valw3p6 = UnityEngine.Random.Range(0, 9);
         if (valw3p6 == 0)
             this.w3p6.GetComponent<Renderer>().material = initscript.symb0spriteMaterial;
         if (valw3p6 == 1)
