@@ -300,7 +300,7 @@ public class walze4 : MonoBehaviour
 
 	public virtual void mathw4p4()
 	{
-		valw4p4 = UnityEngine.Random.Range(0, 8);
+		valw4p4 = UnityEngine.Random.Range(0, 9);
 		if (valw4p4 == 0)
 		{
 			w4p4.renderer.material = initscript.symb0spriteMaterial;
@@ -341,7 +341,7 @@ public class walze4 : MonoBehaviour
 
 	public virtual void mathw4p5()
 	{
-		valw4p5 = UnityEngine.Random.Range(0, 8);
+		valw4p5 = UnityEngine.Random.Range(0, 9);
 		if (valw4p5 == 0)
 		{
 			w4p5.renderer.material = initscript.symb0spriteMaterial;
@@ -382,7 +382,7 @@ public class walze4 : MonoBehaviour
 
 	public virtual void mathw4p6()
 	{
-		valw4p6 = UnityEngine.Random.Range(0, 8);
+		valw4p6 = UnityEngine.Random.Range(0, 9);
 		if (valw4p6 == 0)
 		{
 			w4p6.renderer.material = initscript.symb0spriteMaterial;
