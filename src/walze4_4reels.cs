@@ -152,7 +152,7 @@ public class walze4_4reels : MonoBehaviour {
     
     public void mathw4p4 ()
     {
-        valw4p4  = Random.Range(0,8);
+        valw4p4  = Random.Range(0,9);
 		
 		if(valw4p4 == 0) w4p4.renderer.material = initscript.symb0spriteMaterial;
 		if(valw4p4 == 1) w4p4.renderer.material = initscript.symb1spriteMaterial;
@@ -167,7 +167,7 @@ public class walze4_4reels : MonoBehaviour {
     
     public void mathw4p5 ()
     {
-        valw4p5  = Random.Range(0,8);
+        valw4p5  = Random.Range(0,9);
 		
 		if(valw4p5 == 0) w4p5.renderer.material = initscript.symb0spriteMaterial;
 		if(valw4p5 == 1) w4p5.renderer.material = initscript.symb1spriteMaterial;
@@ -183,7 +183,7 @@ public class walze4_4reels : MonoBehaviour {
     
     public void mathw4p6 ()
     {
-        valw4p6  = Random.Range(0,8);
+        valw4p6  = Random.Range(0,9);
 		
 		if(valw4p6 == 0) w4p6.renderer.material = initscript.symb0spriteMaterial;
 		if(valw4p6 == 1) w4p6.renderer.material = initscript.symb1spriteMaterial;
