@@ -355,7 +355,7 @@ public class walze5 : UnityEngine.MonoBehaviour
 
 	public virtual void mathw5p4()
 	{
-		valw5p4 = UnityEngine.Random.Range(0, 8);
+		valw5p4 = UnityEngine.Random.Range(0, 9);
 		if (valw5p4 == 0)
 		{
 			w5p4.renderer.material = initscript.symb0spriteMaterial;
@@ -404,7 +404,7 @@ public class walze5 : UnityEngine.MonoBehaviour
 
 	public virtual void mathw5p5()
 	{
-		valw5p5 = UnityEngine.Random.Range(0, 8);
+		valw5p5 = UnityEngine.Random.Range(0, 9);
 		if (valw5p5 == 0)
 		{
 			w5p5.renderer.material = initscript.symb0spriteMaterial;
@@ -453,7 +453,7 @@ public class walze5 : UnityEngine.MonoBehaviour
 
 	public virtual void mathw5p6()
 	{
-		valw5p6 = UnityEngine.Random.Range(0, 8);
+		valw5p6 = UnityEngine.Random.Range(0, 9);
 		if (valw5p6 == 0)
 		{
 			w5p6.renderer.material = initscript.symb0spriteMaterial;
