@@ -126,7 +126,7 @@ public class walze3_3reels : MonoBehaviour {
 	
 	
 	public virtual void mathw3p4 () {
-		valw3p4 = UnityEngine.Random.Range (0, 8);
+		valw3p4 = UnityEngine.Random.Range (0, 9);
 		//SLOT
 		
 		if (valw3p4 == 0) w3p4.renderer.material = initscript.symb0spriteMaterial;
@@ -141,7 +141,7 @@ public class walze3_3reels : MonoBehaviour {
 	}
 	
 	public virtual void mathw3p5 () {
-		valw3p5 = UnityEngine.Random.Range (0, 8);
+		valw3p5 = UnityEngine.Random.Range (0, 9);
 		//SLOT
 		
 		if (valw3p5 == 0) w3p5.renderer.material = initscript.symb0spriteMaterial;
@@ -156,7 +156,7 @@ public class walze3_3reels : MonoBehaviour {
 	}
 	
 	public virtual void mathw3p6 () {
-		valw3p6 = UnityEngine.Random.Range (0, 8);
+		valw3p6 = UnityEngine.Random.Range (0, 9);
 		//SLOT
 		
 		if (valw3p6 == 0) w3p6.renderer.material = initscript.symb0spriteMaterial;
