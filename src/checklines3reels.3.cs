@@ -35,8 +35,6 @@ public partial class checklines3reels : MonoBehaviour
 					}
 				else  if (initscript.linecheck==1000) StartCoroutine(checkline01rtl());
 			}
-			
-			if (init.newwin >0) winpres();
 		
 	}
 	
