@@ -59,7 +59,7 @@ public partial class checklines4reels : MonoBehaviour
 			}
 		}
 		//end symb0
-		if (init.newwin >0)
+		if (init.newwin >0 && aniline == 0)
 		{
 			winpres() ;
 			}
