@@ -333,6 +333,5 @@ public partial class checklines5reels : MonoBehaviour
 				l1p5.renderer.material = linegreyMat;
 			}
 		}
-		if(init.newwin>0) winpres();
 	}
 }
