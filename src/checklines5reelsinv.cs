@@ -255,7 +255,5 @@ public partial class checklines5reelsinv : checklines5reels {
                 l1p5.GetComponent<Renderer>().material = linegreyMat;
             }
         }
-
-        if (init.newwin > 0) winpres();
     }
 }
