@@ -47,6 +47,11 @@ public class LevelTests : Play
 		Assert.Equal("Not enough credits!", Text("GuiInfoline"));
 		Do("wait 5");
 		Assert.Equal(2, PlayerPrefs.GetInt("credit"));
+		// a third line that the credit can't pay is taken back, and its light goes off again
+		Do("tap buttlineminus", "wait 1", "tap buttlineplus", "wait 1");
+		Assert.Equal("Not enough credits!", Text("GuiInfoline"));
+		Assert.Equal(2, init.nrwlines);
+		Assert.Equal("wl03inaktMaterial", GameObject.Find("wl03").renderer.material.name);
 	}
 
 	[Fact]
