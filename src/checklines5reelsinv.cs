@@ -73,7 +73,7 @@ public partial class checklines5reelsinv : checklines5reels {
 
         while (steps < 25) {
             if (init.helpaktiv == 0) {
-                if (steps == 5) winpres(); // pays the line, as checklines5reels' Aniw3p2 does (it was missing here)
+                if (steps == 5) winpres(); // pays the line, as checklines5reels' Aniw3p2 does
                 posx += movex;
                 if (posx > 0.8f) { posx = 0f; posy -= 0.2f; }
                 offset = new Vector2(posx, posy);

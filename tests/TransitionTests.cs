@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Issue 3: base game -> bonus -> free games -> base game, the buy screen, and a scatter won under the paytable.
+// Base game -> bonus -> free games -> base game, the buy screen, and a scatter won under the paytable.
 public class TransitionTests : Play
 {
 	static Camera Cam(string name) { return GameObject.Find(name).GetComponent<Camera>(); }
