@@ -45,7 +45,7 @@ public partial class checklines4reels : MonoBehaviour
 				l1p1.renderer.material = linegreyMat;
 			}
 			
-			AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3((float)250, (float)0, (float)220), initscript.volume);
+			AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(250, 0, 220), initscript.volume);
 			 if (init.paysides == 1)
 			{
 				if (initscript.linecheck == 1000 && init.nrwlines<2)

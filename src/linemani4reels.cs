@@ -202,7 +202,7 @@ public class linemani4reels : MonoBehaviour
 
 	public virtual IEnumerator notavailaway()
 	{
-		yield return new WaitForSeconds((float)1);
+		yield return new WaitForSeconds(1);
 		initscript.GuiInfoline.text = "Push Button Play!";
 	}
 

@@ -10,8 +10,8 @@ public class mainmenu : UnityEngine.MonoBehaviour
     public fx_trans transscript;
     public init initscript;
     public highscore hiscript;
-    public int buttwide =  (int)(90);
-    public int buttheight =  (int)(45);
+    public int buttwide = 90;
+    public int buttheight = 45;
     public UnityEngine.GUISkin mainSkin;
     public UnityEngine.GUISkin smallSkin;
     public UnityEngine.GUISkin mediumSkin;
@@ -21,8 +21,8 @@ public class mainmenu : UnityEngine.MonoBehaviour
     public UnityEngine.Texture btnmusicon;
     public UnityEngine.Texture btnmusicoff;
     public UnityEngine.Texture btnexit;
-    public UnityEngine.Rect exitRect =  new UnityEngine.Rect(((float)(0)), ((float)(0)), ((float)(0)), ((float)(0)));
-    public UnityEngine.Rect musicRect =  new UnityEngine.Rect(((float)(0)), ((float)(0)), ((float)(0)), ((float)(0)));
+    public UnityEngine.Rect exitRect =  new UnityEngine.Rect(0, 0, 0, 0);
+    public UnityEngine.Rect musicRect =  new UnityEngine.Rect(0, 0, 0, 0);
     public string playername;
     public UnityEngine.AudioClip mainthemesnd;
     public UnityEngine.AudioClip menueopensnd;
@@ -43,7 +43,7 @@ public class mainmenu : UnityEngine.MonoBehaviour
     public UnityEngine.GameObject dummiecredit;
     public UnityEngine.GameObject dummieexit;
     public UnityEngine.TextMesh playernamegui;
-    public int status =  (int)(1);
+    public int status = 1;
     public UnityEngine.Camera levelcamera;
     public UnityEngine.AudioClip buttpushsnd;
     public UnityEngine.Material buttaktivmat;
@@ -598,16 +598,16 @@ public class mainmenu : UnityEngine.MonoBehaviour
 			buttheight = 64;
 		}
 		
-		exitRect = new UnityEngine.Rect(((float)(UnityEngine.Screen.width - buttwide - 2)), ((float)(UnityEngine.Screen.height - UnityEngine.Screen.height + 2)), ((float)(buttwide)), ((float)(buttheight)));
+		exitRect = new UnityEngine.Rect(UnityEngine.Screen.width - buttwide - 2, UnityEngine.Screen.height - UnityEngine.Screen.height + 2, buttwide, buttheight);
 
-		musicRect = new UnityEngine.Rect(((float)(UnityEngine.Screen.width - UnityEngine.Screen.width + 2)), ((float)(UnityEngine.Screen.height - UnityEngine.Screen.height + 2)), ((float)(buttwide)), ((float)(buttheight)));
+		musicRect = new UnityEngine.Rect(UnityEngine.Screen.width - UnityEngine.Screen.width + 2, UnityEngine.Screen.height - UnityEngine.Screen.height + 2, buttwide, buttheight);
 		
 		if(transscript.intransition == false)
 		{
 			
 			if(status == 1)
 			{
-				playername = UnityEngine.GUI.TextField(new UnityEngine.Rect(((float)(UnityEngine.Screen.width - UnityEngine.Screen.width / 2 - buttwide*2)), ((float)(UnityEngine.Screen.height - UnityEngine.Screen.height / 2 - 8)), ((float)(buttwide*4)), ((float)(buttheight))), playername, 10);
+				playername = UnityEngine.GUI.TextField(new UnityEngine.Rect(UnityEngine.Screen.width - UnityEngine.Screen.width / 2 - buttwide*2, UnityEngine.Screen.height - UnityEngine.Screen.height / 2 - 8, buttwide*4, buttheight), playername, 10);
 			}
 
 			UnityEngine.GUI.skin = gamesSkinnobg;

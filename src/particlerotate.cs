@@ -18,7 +18,7 @@ public class particlerotate : UnityEngine.MonoBehaviour
 	{
 		while (true)
 		{
-			particlesparkle.transform.Rotate(((System.Single) 0), ((System.Single) 1), ((System.Single) 0));
+			particlesparkle.transform.Rotate(0, 1, 0);
 			yield return null;
 		}
 	}

@@ -63,7 +63,7 @@ public class playertouch : UnityEngine.MonoBehaviour
 		System.Boolean pressed;
 		pressed = true;
 		UnityEngine.Rect btnclickpl;
-		btnclickpl = new UnityEngine.Rect(((System.Single) (UnityEngine.Screen.width - UnityEngine.Screen.width)), ((System.Single) ((UnityEngine.Screen.height - UnityEngine.Screen.height / 2) - 128)), ((System.Single) 64), ((System.Single) 256));
+		btnclickpl = new UnityEngine.Rect(UnityEngine.Screen.width - UnityEngine.Screen.width, (UnityEngine.Screen.height - UnityEngine.Screen.height / 2) - 128, 64, 256);
 		if ((gamecontrscr.playercamera.enabled == pressed) && (gamecontrscr.gameisover == false))
 		{
 			if (gamecontrscr.playeralive == pressed)
@@ -74,7 +74,7 @@ public class playertouch : UnityEngine.MonoBehaviour
 			{
 				btnplaycontrol = btnplaycontinvis;
 			}
-			UnityEngine.GUI.DrawTexture(btnclickpl, btnplaycontrol, UnityEngine.ScaleMode.StretchToFill, true, ((System.Single) 0));
+			UnityEngine.GUI.DrawTexture(btnclickpl, btnplaycontrol, UnityEngine.ScaleMode.StretchToFill, true, 0);
 		}
 	}
 	

@@ -557,7 +557,7 @@ public class savedsouls5reels : UnityEngine.MonoBehaviour
 		}
 		if (savedsouls > 0)
 		{
-			UnityEngine.AudioSource.PlayClipAtPoint(initscript.thankyousnd, new UnityEngine.Vector3(((System.Single) 250), ((System.Single) 0), ((System.Single) 220)), initscript.volume);
+			UnityEngine.AudioSource.PlayClipAtPoint(initscript.thankyousnd, new UnityEngine.Vector3(250, 0, 220), initscript.volume);
 			System.Int32 addcredits;
 			addcredits = savedsouls * init.bet;
 			init.credit += addcredits;
