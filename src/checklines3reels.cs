@@ -292,13 +292,13 @@ public partial class checklines3reels : MonoBehaviour  {
 			wl_lightMat = wl_line10_lightMat;
 			wl_normMat = wl_line10_normMaterial;
 			symb1val = walze1scr.valw1p3;
-			symb2val = walze2scr.valw2p2;
+			symb2val = walze2scr.valw2p3;
 			symb3val = walze3scr.valw3p2;
 			symb1 = initscript.w1p3;
-			symb2 = initscript.w2p2;
+			symb2 = initscript.w2p3;
 			symb3 = initscript.w3p2;
 			l1p1 = initscript.liw1p3;
-			l1p2 = initscript.liw2p2;
+			l1p2 = initscript.liw2p3;
 			l1p3 = initscript.liw3p2;
 			linecolMat = ind_line10_colMat;
 			StartCoroutine(checkline01());

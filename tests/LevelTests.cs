@@ -26,6 +26,17 @@ public class LevelTests : Play
 	}
 
 	[Fact]
+	public void FifteenLinesPayEachLineOnce()
+	{
+		PlayerPrefs.SetInt("winlines", 15);
+		Start("lvl01", 8);
+		Do("wait 1");
+		Spins(3, "25");
+		// the third spin wins lines 1, 5, 9, 12, 13 and 15 (2 each); line 10 is another line than 9
+		Assert.Equal("2487", Text("GuiCredit"));
+	}
+
+	[Fact]
 	public void FourReelsSpinAndPay()
 	{
 		Start("lvl02", 3);
