@@ -207,7 +207,7 @@ public class feature2 : MonoBehaviour
 		itemobj04.renderer.material.SetTextureScale("_MainTex", size);
 		itemobj05.renderer.material.SetTextureOffset("_MainTex", offset);
 		itemobj05.renderer.material.SetTextureScale("_MainTex", size);
-		itemval01 = UnityEngine.Random.Range(1, 10);
+		itemval01 = UnityEngine.Random.Range(1, 11);
 		if (itemval01 == 1)
 		{
 			itemobj01val.renderer.material = plus1matcol;
@@ -248,7 +248,7 @@ public class feature2 : MonoBehaviour
 		{
 			itemobj01val.renderer.material = multimatcol;
 		}
-		itemval02 = UnityEngine.Random.Range(1, 10);
+		itemval02 = UnityEngine.Random.Range(1, 11);
 		if (itemval02 == 1)
 		{
 			itemobj02val.renderer.material = plus1matcol;
@@ -289,7 +289,7 @@ public class feature2 : MonoBehaviour
 		{
 			itemobj02val.renderer.material = multimatcol;
 		}
-		itemval03 = UnityEngine.Random.Range(1, 10);
+		itemval03 = UnityEngine.Random.Range(1, 11);
 		if (itemval03 == 1)
 		{
 			itemobj03val.renderer.material = plus1matcol;
@@ -330,7 +330,7 @@ public class feature2 : MonoBehaviour
 		{
 			itemobj03val.renderer.material = multimatcol;
 		}
-		itemval04 = UnityEngine.Random.Range(1, 10);
+		itemval04 = UnityEngine.Random.Range(1, 11);
 		if (itemval04 == 1)
 		{
 			itemobj04val.renderer.material = plus1matcol;
@@ -371,7 +371,7 @@ public class feature2 : MonoBehaviour
 		{
 			itemobj04val.renderer.material = multimatcol;
 		}
-		itemval05 = UnityEngine.Random.Range(1, 10);
+		itemval05 = UnityEngine.Random.Range(1, 11);
 		if (itemval05 == 1)
 		{
 			itemobj05val.renderer.material = plus1matcol;

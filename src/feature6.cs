@@ -165,7 +165,7 @@ public class feature6 : MonoBehaviour
 
 		//####################################################
 		//ITEM VALUES
-		itemval01 = Random.Range(1, 10);
+		itemval01 = Random.Range(1, 11);
 		if(itemval01==1) itemobj01val.renderer.material = plus1matcol;
 		if(itemval01==2) itemobj01val.renderer.material = plus2matcol;
 		if(itemval01==3) itemobj01val.renderer.material = plus3matcol;
@@ -177,7 +177,7 @@ public class feature6 : MonoBehaviour
 		if(itemval01==9) itemobj01val.renderer.material = plus9matcol;
 		if(itemval01==10) itemobj01val.renderer.material = multimatcol;
 		
-		itemval02 = Random.Range(1, 10);
+		itemval02 = Random.Range(1, 11);
 		if(itemval02==1) itemobj02val.renderer.material = plus1matcol;
 		if(itemval02==2) itemobj02val.renderer.material = plus2matcol;
 		if(itemval02==3) itemobj02val.renderer.material = plus3matcol;
@@ -189,7 +189,7 @@ public class feature6 : MonoBehaviour
 		if(itemval02==9) itemobj02val.renderer.material = plus9matcol;
 		if(itemval02==10) itemobj02val.renderer.material = multimatcol;
 		
-		itemval03 = Random.Range(1, 10);
+		itemval03 = Random.Range(1, 11);
 		if(itemval03==1) itemobj03val.renderer.material = plus1matcol;
 		if(itemval03==2) itemobj03val.renderer.material = plus2matcol;
 		if(itemval03==3) itemobj03val.renderer.material = plus3matcol;
@@ -201,7 +201,7 @@ public class feature6 : MonoBehaviour
 		if(itemval03==9) itemobj03val.renderer.material = plus9matcol;
 		if(itemval03==10) itemobj03val.renderer.material = multimatcol;
 		
-		itemval04 = Random.Range(1, 10);
+		itemval04 = Random.Range(1, 11);
 		if(itemval04==1) itemobj04val.renderer.material = plus1matcol;
 		if(itemval04==2) itemobj04val.renderer.material = plus2matcol;
 		if(itemval04==3) itemobj04val.renderer.material = plus3matcol;
@@ -213,7 +213,7 @@ public class feature6 : MonoBehaviour
 		if(itemval04==9) itemobj04val.renderer.material = plus9matcol;
 		if(itemval04==10) itemobj04val.renderer.material = multimatcol;
 		
-		itemval05 = Random.Range(1, 10);
+		itemval05 = Random.Range(1, 11);
 		if(itemval05==1) itemobj05val.renderer.material = plus1matcol;
 		if(itemval05==2) itemobj05val.renderer.material = plus2matcol;
 		if(itemval05==3) itemobj05val.renderer.material = plus3matcol;

@@ -59,11 +59,23 @@ public class TransitionTests : Play
 		Do("wait 6");
 		Assert.Equal("Pick a chest!", Text("infotxt"));
 		InBonus();
+		Assert.Equal("multimatcol", GameObject.Find("itemobj01val").renderer.material.name);
 		Do("tap itemobj01", "wait 1", "tap itemobj03", "wait 5");
-		Assert.Equal("10", Text("Guifreegames"));
+		Assert.Equal("11", Text("Guifreegames"));
 		InFreeGames("2501");
 		Do("wait 60");
 		BackInBase();
+	}
+
+	[Fact]
+	public void Lvl06ChestsAddTheirFreeGames()
+	{
+		Start("lvl06", 5);
+		Do("wait 1", "tap buttspin", "wait 12");
+		InBonus();
+		Assert.Equal("multimatcol", GameObject.Find("itemobj01val").renderer.material.name);
+		Do("tap itemobj01", "wait 1", "tap itemobj02", "wait 1", "tap itemobj04", "wait 5");
+		Assert.Equal("14", Text("Guifreegames"));
 	}
 
 	[Fact]
